@@ -1,4 +1,6 @@
 using Microsoft.AspNet.FriendlyUrls;
+using System;
+using System.Web;
 using System.Web.Routing;
 
 namespace BitcoinCalc
@@ -12,6 +14,14 @@ namespace BitcoinCalc
             // switcher route stays registered and ViewSwitcher renders.
             settings.AutoRedirectMode = RedirectMode.Off;
             routes.EnableFriendlyUrls(settings);
+        }
+    }
+
+    public class Global : HttpApplication
+    {
+        protected void Application_Start(object sender, EventArgs e)
+        {
+            RouteConfig.RegisterRoutes(RouteTable.Routes);
         }
     }
 }
