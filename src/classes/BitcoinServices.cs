@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 
@@ -12,7 +13,7 @@ namespace BitcoinCalc.classes
         {
             string responseText = "";
 
-            string url = $"https://blockchain.info/ro/ticker";
+            string url = ConfigurationManager.AppSettings["TickerUrl"];
             var webRequest = (HttpWebRequest)HttpWebRequest.Create(url);
             // The ticker response may arrive gzip-compressed, so it is decompressed before
             // reading.

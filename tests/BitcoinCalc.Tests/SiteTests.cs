@@ -1,3 +1,7 @@
+using BitcoinCalc.classes;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -31,6 +35,22 @@ namespace BitcoinCalc.Tests
         public async Task AnUnknownPathIsNotFound()
         {
             Assert.Equal(HttpStatusCode.NotFound, (await Client.GetAsync(Site + "/NoSuchPage")).StatusCode);
+        }
+
+        [Fact]
+        public async Task HomePageShowsTheCalculatorAndInitCarriesTheStandInRates()
+        {
+            string html = await Client.GetStringAsync(Site + "/");
+            for (int i = 0; i <= 20; i++)
+            {
+                Assert.Matches("<div id=\"pn" + i + "\">\\s*<span id=\"" + (i == 0 ? "lblBitcoin" : "Label" + i) + "\"></span> <input [^>]*id=\"tb_" + i + "\"", html);
+            }
+
+            var rows = JsonConvert.DeserializeObject<List<BitcoinInfo>>(Regex.Match(html, @"init\('(.*)'\);").Groups[1].Value);
+            var ticker = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(
+                await Client.GetStringAsync("http://127.0.0.1:8081/ro/ticker"));
+            Assert.Equal(new[] { "BTC 1 BTC" }.Concat(ticker.Select(rate => rate.Key + " " + Convert.ToDecimal(rate.Value["15m"]) + " " + rate.Value["symbol"])),
+                rows.Select(row => row.Name + " " + row.Price + " " + row.Symbol));
         }
     }
 }
