@@ -52,5 +52,20 @@ namespace BitcoinCalc.Tests
             Assert.Equal(new[] { "BTC 1 BTC" }.Concat(ticker.Select(rate => rate.Key + " " + Convert.ToDecimal(rate.Value["15m"]) + " " + rate.Value["symbol"])),
                 rows.Select(row => row.Name + " " + row.Price + " " + row.Symbol));
         }
+
+        [Fact]
+        public async Task TheSwitchLinkComesBackToThePageInTheOtherView()
+        {
+            var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+            string html = await client.GetStringAsync(Site + "/WebForm1");
+            Assert.Contains("Desktop view", html);
+            string link = WebUtility.HtmlDecode(Regex.Match(html, "<a href=\"([^\"]*)\">Switch to Mobile</a>").Groups[1].Value);
+
+            var response = await client.GetAsync(Site + link);
+            html = await response.Content.ReadAsStringAsync();
+            Assert.Equal(Site + "/WebForm1", response.RequestMessage.RequestUri.ToString());
+            Assert.Contains("Mobile view", html);
+            Assert.Contains(">Switch to Desktop</a>", html);
+        }
     }
 }
