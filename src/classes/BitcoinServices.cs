@@ -32,7 +32,7 @@ namespace BitcoinCalc.classes
         public List<BitcoinInfo> GetListBitcoinInfo()
         {
             var NewList = new List<BitcoinInfo>();
-            var items = JsonConvert.DeserializeObject<Dictionary<String, Dictionary<string, object>>>(new BitcoinServices().GetBitcoinPrice());
+            var items = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(GetBitcoinPrice());
 
             var bitCoin = new BitcoinInfo();
             bitCoin.Name = "BTC";
